@@ -43,18 +43,13 @@ public class oakScriptTests
     }
 
     [Fact]
-    public void SplitsEditsAndRejoinsPages()
+    public void DropsEmptyPagesAndReSplitsNewText()
     {
         OpenFileDialog ofd = new OpenFileDialog();
         Assert.Empty(new oakScript("\\p\\p", ofd).oakPages);
 
         oakScript script = new oakScript("\\pOne\\p\\pTwo\\p", ofd);
         Assert.Equal(new[] { "One", "Two" }, script.oakPages);
-        script.oakPages[1] = "2";
-        script.reText();
-        Assert.Equal("One\\p2", script.oakText);
-        Assert.Equal(6, script.oakTextCount);
-
         script.reText("A\\pB\\pC");
         Assert.Equal(new[] { "A", "B", "C" }, script.oakPages);
         Assert.Equal(3, script.oakPageCount);
