@@ -21,32 +21,34 @@ namespace Intro_Text_Editor
         {
             this.ofd = OFD;
             pointer = Offset;
-            BinaryReader br = new BinaryReader(File.OpenRead(ofd.FileName));
-            br.BaseStream.Position = pointer;
-            string offsetStr = "";
-            for (int i = 0; i < 3; i++)
+            using (BinaryReader br = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
-                offsetStr += br.ReadByte().ToString("X2");
-            }
-            // The three pointer bytes are stored low byte first, so HexSwap reverses their order
-            // before parsing. For example, bytes 12 34 56 read as "123456" and become 0x563412.
-            this.offset = Convert.ToInt32(PokeHelper.HexSwap(offsetStr), 16);
-            br.BaseStream.Position = this.offset;
-            bool oakTextBool = true;
-            this.oakText = "";
+                br.BaseStream.Position = pointer;
+                string offsetStr = "";
+                for (int i = 0; i < 3; i++)
+                {
+                    offsetStr += br.ReadByte().ToString("X2");
+                }
+                // The three pointer bytes are stored low byte first, so HexSwap reverses their order
+                // before parsing. For example, bytes 12 34 56 read as "123456" and become 0x563412.
+                this.offset = Convert.ToInt32(PokeHelper.HexSwap(offsetStr), 16);
+                br.BaseStream.Position = this.offset;
+                bool oakTextBool = true;
+                this.oakText = "";
 
-            while (oakTextBool)
-            {
-                byte[] _char = new byte[1];
-                _char[0] = br.ReadByte();
+                while (oakTextBool)
+                {
+                    byte[] _char = new byte[1];
+                    _char[0] = br.ReadByte();
 
-                // 0xFF ends the speech and is not decoded. Without it, reading continues until the
-                // end of the stream and then throws.
-                if (_char[0].ToString("X2") != "FF")
-                    this.oakText += PokeHelper.GetText(_char);
-                else
-                    oakTextBool = false;
+                    // 0xFF ends the speech and is not decoded. Without it, reading continues until the
+                    // end of the stream and then throws.
+                    if (_char[0].ToString("X2") != "FF")
+                        this.oakText += PokeHelper.GetText(_char);
+                    else
+                        oakTextBool = false;
 
+                }
             }
 
             this.oakTextCount = this.oakText.Length;
@@ -54,7 +56,6 @@ namespace Intro_Text_Editor
             // so consecutive markers collapse and text cannot round-trip exactly.
             this.oakPages = this.oakText.Split(new string[] { "\\p" }, StringSplitOptions.RemoveEmptyEntries);
             this.oakPageCount = oakPages.Count();
-            br.Close();
         }
 
         public oakScript(string text, OpenFileDialog OFD)

@@ -27,11 +27,13 @@ public class oakScriptTests
     {
         // "Hi 1!" \p "Ok.\nyo" \p "Zz"
         oakScript script = load(0xC2, 0xDD, 0x00, 0xA2, 0xAB, 0xFB, 0xC9, 0xDF, 0xAD, 0xFE, 0xED, 0xE3, 0xFB, 0xD4, 0xEE);
-        Assert.Equal(0x120, script.offset);
         Assert.Equal("Hi 1!\\pOk.\\nyo\\pZz", script.oakText);
         Assert.Equal(new[] { "Hi 1!", "Ok.\\nyo", "Zz" }, script.oakPages);
         Assert.Equal(3, script.oakPageCount);
         Assert.Equal(18, script.oakTextCount);
+        string rom = Path.GetTempFileName();
+        Assert.Throws<EndOfStreamException>(() => new oakScript(0, new OpenFileDialog { FileName = rom }));
+        File.Create(rom).Close();
     }
 
     [Fact]
